@@ -83,7 +83,7 @@ public class Student_Absenties_Report : System.Web.UI.Page
         // ScriptManager1 sits inside UpdatePanel5's template, and an UpdatePanel needs a
         // registered ScriptManager when it builds its template in OnInit. Applying the master
         // page builds the content, so UpdatePanel5's template is built here, before any OnInit.
-        MasterPage master = Master;
+        _ = Master;
         UpdatePanel5.ContentTemplate.InstantiateIn(UpdatePanel5.ContentTemplateContainer);
         UpdatePanel5.ContentTemplate = null;
     }
@@ -214,7 +214,7 @@ public class Student_Absenties_Report : System.Web.UI.Page
         grdover.RenderControl(new HtmlTextWriter(text));
         Response.Clear();
         Response.ContentType = "application/vnd.ms-excel";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xls");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
         Response.Write("<html><head><meta charset=\"utf-8\" /></head><body>" + text + "</body></html>");
         Response.End();
     }
@@ -293,6 +293,7 @@ public class Student_Absenties_Report : System.Web.UI.Page
     {
         grdover.Visible = shown;
         exceldiv.Visible = shown;
+        Printcontrol.Visible = false;
     }
 
     private static bool ReadDate(TextBox box, out DateTime date)
