@@ -157,13 +157,11 @@ public class Student_Absenties_Report : System.Web.UI.Page
     {
         ShowDateBoxes();
         ShowReport(false);
-        lblnorec.Visible = false;
     }
 
     protected void btngo_Click(object sender, EventArgs e)
     {
         ShowReport(false);
-        lblnorec.Visible = false;
         errmsg.Visible = true;
         bool monthWise = ddl_rtype.SelectedValue == "1";
         DateTime from, to = DateTime.MinValue;
@@ -289,8 +287,10 @@ public class Student_Absenties_Report : System.Web.UI.Page
         txtto.Visible = monthWise;
     }
 
+    // Shows or hides the report; the no-records label and the print link go either way.
     private void ShowReport(bool shown)
     {
+        lblnorec.Visible = false;
         grdover.Visible = shown;
         exceldiv.Visible = shown;
         Printcontrol.Visible = false;
