@@ -183,7 +183,7 @@ public class Student_Absenties_Report : System.Web.UI.Page
             Dictionary<string, object> values = Choice();
             values["from"] = from;
             values["to"] = to;
-            string where = " WHERE s.batch_year IN (@batch) AND s.degree_code IN (@degree)" + (chklssec.Items.Count > 0 ? " AND s.section IN (@section)" : "");
+            string where = " WHERE s.batch_year IN (@batch) AND s.degree_code IN (@degree)" + (chklssec.Items.Count > 0 ? " AND (s.section IN (@section) OR s.section = '')" : "");
             DataTable report = monthWise ? MonthWise(where, values) : DayWise(where, values);
             if (report.Rows.Count == 0)
             {

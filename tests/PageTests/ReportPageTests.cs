@@ -158,6 +158,7 @@ public class ReportPageTests
             new[] { "1", "14CS01", "Anu", "B.E", "Computer Science", "2", "A", "P", "A", "P", "A", "" },
             new[] { "2", "14CS03", "Chitra", "B.E", "Computer Science", "2", "B", "A", "P", "P", "P", "P" },
             new[] { "3", "14EC01", "Divya", "B.E", "Electronics", "2", "A", "P", "P", "A", "", "" },
+            new[] { "4", "14IT01", "Ezhil", "B.Tech", "Information Technology", "2", "", "P", "A", "", "", "" },
         }, page.Grid());
         Assert.Contains("id=\"ctl00_MainContent_exceldiv\"", page.Html);
         Assert.Equal("Test College of Engineering", page.Text("spCollegeName"));
@@ -179,7 +180,8 @@ public class ReportPageTests
             new[] { "1", "Mar 2014", "14CS01", "Anu", "B.E", "Computer Science", "2", "A", "3", "2" },
             new[] { "2", "Mar 2014", "14CS03", "Chitra", "B.E", "Computer Science", "2", "B", "1", "1" },
             new[] { "3", "Mar 2014", "14EC01", "Divya", "B.E", "Electronics", "2", "A", "1", "1" },
-            new[] { "4", "Apr 2014", "14CS01", "Anu", "B.E", "Computer Science", "2", "A", "1", "1" },
+            new[] { "4", "Mar 2014", "14IT01", "Ezhil", "B.Tech", "Information Technology", "2", "", "1", "1" },
+            new[] { "5", "Apr 2014", "14CS01", "Anu", "B.E", "Computer Science", "2", "A", "1", "1" },
         }, page.Grid());
         Assert.Equal("Month Wise Absentees Report - 01/03/2014 to 30/04/2014", page.Text("spReportName"));
     }
