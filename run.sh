@@ -65,7 +65,7 @@ start() {
 }
 
 stop() {
-    for dir in "$top"/.run/*/; do
+    for dir in "$@"; do
         for name in nginx fastcgi mysql; do
             [ -f "$dir$name.pid" ] && kill "$(cat "$dir$name.pid")" 2>/dev/null || true
             rm -f "$dir$name.pid"
@@ -81,11 +81,11 @@ case "${1:-}" in
         echo "Open $page"
         echo "Stop with ./run.sh stop"
         ;;
-    stop) stop ;;
+    stop) stop "$top"/.run/*/ ;;
     test)
         run=$top/.run/test
         rm -rf "$run"
-        trap stop EXIT
+        trap 'stop "$run/"' EXIT
         start
         sql attendance <"$top/tests/data.sql"
         dotnet test "$top/tests/PageTests/PageTests.csproj" -nologo
